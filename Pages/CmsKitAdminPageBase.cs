@@ -1,0 +1,6 @@
+namespace Volo.CmsKit.Admin.Web.Pages
+{
+    public abstract class CmsKitAdminPageBase : Microsoft.AspNetCore.Mvc.RazorPages.Page
+    {
+    }
+}

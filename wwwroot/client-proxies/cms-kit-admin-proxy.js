@@ -1,0 +1,1 @@
+volo.cmsKit.admin = { menus: { menuItemAdmin: { getList: () => $.getJSON('/api/cms-kit-admin/menu-items') } } };
